@@ -13,9 +13,9 @@ public class jsonTest : MonoBehaviour
 	public Array links = new Array();
 	public Array descriptions = new Array();
 	public Panel [] panel;
+	public string url = "http://feed-host.example/getnews";
 	
 	public virtual IEnumerator Start () {
-		string url = "http://feed-host.example/getnews";
 		WWW www = new WWW(url);
 		yield return www;
 		if( www.error == null){
@@ -46,9 +46,8 @@ public class jsonTest : MonoBehaviour
 						((char)(" "[0]))
 					})));
 		Array aryn = ary.slice(0,num);
-		// The last kept word is overwritten, so a 25-word text keeps 19 words plus " ...", and a
-		// 5-word text keeps 4 words plus " ...".
-		aryn[(aryn.length - 1)] =" ...";
+		if (ary.length > num)
+			aryn[(aryn.length - 1)] =" ...";
 		return aryn.join(" ");
 	}
 	
