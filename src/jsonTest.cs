@@ -24,9 +24,9 @@ public class jsonTest : MonoBehaviour
 				images.Add((item as Dictionary<string,object>)["img"] as string);
 				descriptions.Add((item as Dictionary<string,object>)["content"] as string);
 			}
-			// Panel i takes feed item i, so the feed needs at least as many items as there are
+			// Panel i takes feed item i; the rest stay empty when the feed has fewer items than
 			// panels.
-			for(int i = 0;i < panel.Length;i++){
+			for(int i = 0;i < panel.Length && i < titles.length;i++){
 				panel[i].InsertTitle(titles[i] as string);
 				panel[i].Hide();
 				// The image loads in its own coroutine, so the body text is set without waiting
